@@ -14,6 +14,7 @@ namespace Bubble_Buster
         Level shownLevel;
         List<NumericUpDown> valueFields = new List<NumericUpDown>();
         List<PictureBox> palette = new List<PictureBox>();
+        Bitmap floor = Properties.Resources.floor, endboss = Properties.Resources.endboss;
         const String RomFilter = "SNES ROM (*.smc;*.sfc)|*.smc;*.sfc|All files (*.*)|*.*";
         Bitmap[] bubbleImages = { Properties.Resources.bubble_0_empty, Properties.Resources.bubble_1_black, Properties.Resources.bubble_2_red, Properties.Resources.bubble_3_yellow,
             Properties.Resources.bubble_4_green, Properties.Resources.bubble_5_purple, Properties.Resources.bubble_6_orange, Properties.Resources.bubble_7_blue,
@@ -194,7 +195,6 @@ namespace Bubble_Buster
             {
                 return;
             }
-            Bitmap floor = Properties.Resources.floor;
             e.Graphics.DrawImage(floor, new Rectangle(new Point(0, bubblePlace(game.BubbleBytesLevel * 2 - 1).Bottom), floor.Size));
             for (int k = 0; k < game.BubbleBytesLevel * 2; k++)
             {
@@ -204,7 +204,7 @@ namespace Bubble_Buster
             }
             if (shownLevel.IsBossLevel)
             {
-                e.Graphics.DrawImage(Properties.Resources.endboss, new Rectangle(Point.Empty, game.BossSize));
+                e.Graphics.DrawImage(endboss, new Rectangle(Point.Empty, game.BossSize));
             }
         }
 
