@@ -328,9 +328,7 @@ namespace Bubble_Buster
         /// </summary>
         public void addLevel(int number)
         {
-            Level level = new Level(number);
-            Levels.Add(level);
-            return;
+            Levels.Add(new Level(number));
         }
         public int OffsetBubbles = 47994; // 0x0000BB7A in Hex
         public Byte NumberOfLevels = 100; // 0x64 in Hex
